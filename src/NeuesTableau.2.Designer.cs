@@ -634,6 +634,7 @@ namespace Der_Große_Preis
             //
             this.comboBoxAntworten20.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxAntworten20.FormattingEnabled = true;
+            this.comboBoxAntworten20.Items.AddRange(new object[] { "Text", "Bild", "Audio" });
             this.comboBoxAntworten20.Location = new System.Drawing.Point(194, 11);
             this.comboBoxAntworten20.Name = "comboBoxAntworten20";
             this.comboBoxAntworten20.Size = new System.Drawing.Size(121, 21);
@@ -699,6 +700,7 @@ namespace Der_Große_Preis
             //
             this.comboBoxAntworten21.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxAntworten21.FormattingEnabled = true;
+            this.comboBoxAntworten21.Items.AddRange(new object[] { "Text", "Bild", "Audio" });
             this.comboBoxAntworten21.Location = new System.Drawing.Point(194, 143);
             this.comboBoxAntworten21.Name = "comboBoxAntworten21";
             this.comboBoxAntworten21.Size = new System.Drawing.Size(121, 21);
@@ -709,6 +711,7 @@ namespace Der_Große_Preis
             //
             this.comboBoxAntworten22.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxAntworten22.FormattingEnabled = true;
+            this.comboBoxAntworten22.Items.AddRange(new object[] { "Text", "Bild", "Audio" });
             this.comboBoxAntworten22.Location = new System.Drawing.Point(194, 275);
             this.comboBoxAntworten22.Name = "comboBoxAntworten22";
             this.comboBoxAntworten22.Size = new System.Drawing.Size(121, 21);
@@ -719,6 +722,7 @@ namespace Der_Große_Preis
             //
             this.comboBoxAntworten23.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxAntworten23.FormattingEnabled = true;
+            this.comboBoxAntworten23.Items.AddRange(new object[] { "Text", "Bild", "Audio" });
             this.comboBoxAntworten23.Location = new System.Drawing.Point(194, 407);
             this.comboBoxAntworten23.Name = "comboBoxAntworten23";
             this.comboBoxAntworten23.Size = new System.Drawing.Size(121, 21);
@@ -729,6 +733,7 @@ namespace Der_Große_Preis
             //
             this.comboBoxAntworten24.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxAntworten24.FormattingEnabled = true;
+            this.comboBoxAntworten24.Items.AddRange(new object[] { "Text", "Bild", "Audio" });
             this.comboBoxAntworten24.Location = new System.Drawing.Point(194, 539);
             this.comboBoxAntworten24.Name = "comboBoxAntworten24";
             this.comboBoxAntworten24.Size = new System.Drawing.Size(121, 21);

@@ -6,6 +6,186 @@ namespace Der_Große_Preis
 {
     public partial class NeuesTableau : Form
     {
+        /// <summary>
+        /// Builds the controls while bearbeiten is still false, then hands the form to the user.
+        /// </summary>
+        public NeuesTableau()
+        {
+            InitializeComponent();
+            bearbeiten = true;
+        }
+
+        /// <summary>
+        /// Bild opens the picture file selection for question N, Audio and Text und Audio the audio
+        /// file selection, while bearbeiten is true. Auswahl uncovers the three options of
+        /// groupBoxN by hiding textBoxAuswahlN; every other type shows it again, also when the type
+        /// is set from code.
+        /// </summary>
+        private void frageTypGewaehlt(ComboBox comboBox, TextBox textBoxAuswahl, int nummer)
+        {
+            textBoxAuswahl.Visible = comboBox.SelectedIndex != 2;
+            if (comboBox.SelectedIndex == 1 && bearbeiten == true)
+                this.pfadAnzeigen(nummer);
+            else if (comboBox.SelectedIndex >= 3 && bearbeiten == true)
+                this.pfadAnzeigenAudio(nummer);
+        }
+
+        private void comboBoxFragen0_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.frageTypGewaehlt(comboBoxFragen0, textBoxAuswahl0, 0);
+        }
+
+        private void comboBoxFragen1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.frageTypGewaehlt(comboBoxFragen1, textBoxAuswahl1, 1);
+        }
+
+        private void comboBoxFragen2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.frageTypGewaehlt(comboBoxFragen2, textBoxAuswahl2, 2);
+        }
+
+        private void comboBoxFragen3_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.frageTypGewaehlt(comboBoxFragen3, textBoxAuswahl3, 3);
+        }
+
+        private void comboBoxFragen4_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.frageTypGewaehlt(comboBoxFragen4, textBoxAuswahl4, 4);
+        }
+
+        private void comboBoxFragen5_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.frageTypGewaehlt(comboBoxFragen5, textBoxAuswahl5, 5);
+        }
+
+        private void comboBoxFragen6_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.frageTypGewaehlt(comboBoxFragen6, textBoxAuswahl6, 6);
+        }
+
+        private void comboBoxFragen7_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.frageTypGewaehlt(comboBoxFragen7, textBoxAuswahl7, 7);
+        }
+
+        private void comboBoxFragen8_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.frageTypGewaehlt(comboBoxFragen8, textBoxAuswahl8, 8);
+        }
+
+        private void comboBoxFragen9_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.frageTypGewaehlt(comboBoxFragen9, textBoxAuswahl9, 9);
+        }
+
+        private void comboBoxFragen10_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.frageTypGewaehlt(comboBoxFragen10, textBoxAuswahl10, 10);
+        }
+
+        private void comboBoxFragen11_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.frageTypGewaehlt(comboBoxFragen11, textBoxAuswahl11, 11);
+        }
+
+        private void comboBoxFragen12_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.frageTypGewaehlt(comboBoxFragen12, textBoxAuswahl12, 12);
+        }
+
+        private void comboBoxFragen13_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.frageTypGewaehlt(comboBoxFragen13, textBoxAuswahl13, 13);
+        }
+
+        private void comboBoxFragen14_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.frageTypGewaehlt(comboBoxFragen14, textBoxAuswahl14, 14);
+        }
+
+        private void comboBoxFragen15_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.frageTypGewaehlt(comboBoxFragen15, textBoxAuswahl15, 15);
+        }
+
+        private void comboBoxFragen16_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.frageTypGewaehlt(comboBoxFragen16, textBoxAuswahl16, 16);
+        }
+
+        private void comboBoxFragen17_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.frageTypGewaehlt(comboBoxFragen17, textBoxAuswahl17, 17);
+        }
+
+        private void comboBoxFragen18_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.frageTypGewaehlt(comboBoxFragen18, textBoxAuswahl18, 18);
+        }
+
+        private void comboBoxFragen19_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.frageTypGewaehlt(comboBoxFragen19, textBoxAuswahl19, 19);
+        }
+
+        private void comboBoxFragen20_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.frageTypGewaehlt(comboBoxFragen20, textBoxAuswahl20, 20);
+        }
+
+        private void comboBoxFragen21_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.frageTypGewaehlt(comboBoxFragen21, textBoxAuswahl21, 21);
+        }
+
+        private void comboBoxFragen22_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.frageTypGewaehlt(comboBoxFragen22, textBoxAuswahl22, 22);
+        }
+
+        private void comboBoxFragen23_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.frageTypGewaehlt(comboBoxFragen23, textBoxAuswahl23, 23);
+        }
+
+        private void comboBoxFragen24_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.frageTypGewaehlt(comboBoxFragen24, textBoxAuswahl24, 24);
+        }
+
+        private void comboBoxAntworten0_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (comboBoxAntworten0.SelectedIndex == 1 && bearbeiten == true)
+                this.pfadAnzeigen2(0);
+            else if (comboBoxAntworten0.SelectedIndex == 2 && bearbeiten == true)
+                this.pfadAnzeigenAudio2(0);
+        }
+
+        private void comboBoxAntworten1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (comboBoxAntworten1.SelectedIndex == 1 && bearbeiten == true)
+                this.pfadAnzeigen2(1);
+            else if (comboBoxAntworten1.SelectedIndex == 2 && bearbeiten == true)
+                this.pfadAnzeigenAudio2(1);
+        }
+
+        private void comboBoxAntworten2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (comboBoxAntworten2.SelectedIndex == 1 && bearbeiten == true)
+                this.pfadAnzeigen2(2);
+            else if (comboBoxAntworten2.SelectedIndex == 2 && bearbeiten == true)
+                this.pfadAnzeigenAudio2(2);
+        }
+
+        private void comboBoxAntworten3_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (comboBoxAntworten3.SelectedIndex == 1 && bearbeiten == true)
+                this.pfadAnzeigen2(3);
+            else if (comboBoxAntworten3.SelectedIndex == 2 && bearbeiten == true)
+                this.pfadAnzeigenAudio2(3);
+        }
 
         /// <summary>
         /// Index 1 opens the picture file selection and index 2 the audio file selection for cell
@@ -187,6 +367,76 @@ namespace Der_Große_Preis
                 this.pfadAnzeigen2(24);
             else if (comboBoxAntworten24.SelectedIndex == 2 && bearbeiten == true)
                 this.pfadAnzeigenAudio2(24);
+        }
+
+        /// <summary>
+        /// File selections for the questions (pfadAnzeigen, pfadAnzeigenAudio) put the chosen path
+        /// into textBoxAuswahlN, those for the answers (pfadAnzeigen2, pfadAnzeigenAudio2) into
+        /// textBoxAntwortN. Cancelling the selection leaves the box as it was.
+        /// </summary>
+        private const string bildFilter = "Bilder|*.bmp;*.gif;*.jpg;*.jpeg;*.png|Alle Dateien|*.*";
+        private const string audioFilter = "Audio|*.mp3;*.wav;*.wma;*.ogg|Alle Dateien|*.*";
+
+        private void pfadAnzeigen(int nummer)
+        {
+            if (this.pfadWaehlen(new OpenFileDialog(), bildFilter))
+                this.feld("textBoxAuswahl" + nummer).Text = pfad;
+        }
+
+        private void pfadAnzeigenAudio(int nummer)
+        {
+            if (this.pfadWaehlen(new OpenFileDialog(), audioFilter))
+                this.feld("textBoxAuswahl" + nummer).Text = pfad;
+        }
+
+        private void pfadAnzeigen2(int nummer)
+        {
+            if (this.pfadWaehlen(new OpenFileDialog(), bildFilter))
+                this.feld("textBoxAntwort" + nummer).Text = pfad;
+        }
+
+        private void pfadAnzeigenAudio2(int nummer)
+        {
+            if (this.pfadWaehlen(new OpenFileDialog(), audioFilter))
+                this.feld("textBoxAntwort" + nummer).Text = pfad;
+        }
+
+        /// <summary>
+        /// Shows a file selection and puts the chosen file into pfad. Returns false, with pfad
+        /// unchanged, when the selection is cancelled.
+        /// </summary>
+        private bool pfadWaehlen(FileDialog dialog, string filter)
+        {
+            using (dialog)
+            {
+                dialog.Filter = filter;
+                if (dialog.ShowDialog(this) != DialogResult.OK)
+                    return false;
+                pfad = dialog.FileName;
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// Finds a control by its designer name, such as textBoxAntwort13 or radioButton152.
+        /// </summary>
+        private Control feld(string name)
+        {
+            return this.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>
+        /// Abbrechen, the form's CancelButton, closes the editor without saving; Schließen closes
+        /// it too.
+        /// </summary>
+        private void buttonAbbrechen_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void buttonClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
         }
         
         /// <summary>

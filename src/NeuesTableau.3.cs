@@ -32,6 +32,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxAntworten1.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxAntworten1.FormattingEnabled = true;
+            this.comboBoxAntworten1.Items.AddRange(new object[] { "Text", "Bild", "Audio" });
             this.comboBoxAntworten1.Location = new System.Drawing.Point(194, 143);
             this.comboBoxAntworten1.Name = "comboBoxAntworten1";
             this.comboBoxAntworten1.Size = new System.Drawing.Size(121, 21);
@@ -42,6 +43,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxAntworten2.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxAntworten2.FormattingEnabled = true;
+            this.comboBoxAntworten2.Items.AddRange(new object[] { "Text", "Bild", "Audio" });
             this.comboBoxAntworten2.Location = new System.Drawing.Point(194, 275);
             this.comboBoxAntworten2.Name = "comboBoxAntworten2";
             this.comboBoxAntworten2.Size = new System.Drawing.Size(121, 21);
@@ -52,6 +54,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxAntworten3.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxAntworten3.FormattingEnabled = true;
+            this.comboBoxAntworten3.Items.AddRange(new object[] { "Text", "Bild", "Audio" });
             this.comboBoxAntworten3.Location = new System.Drawing.Point(194, 407);
             this.comboBoxAntworten3.Name = "comboBoxAntworten3";
             this.comboBoxAntworten3.Size = new System.Drawing.Size(121, 21);
@@ -62,6 +65,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxAntworten4.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxAntworten4.FormattingEnabled = true;
+            this.comboBoxAntworten4.Items.AddRange(new object[] { "Text", "Bild", "Audio" });
             this.comboBoxAntworten4.Location = new System.Drawing.Point(194, 539);
             this.comboBoxAntworten4.Name = "comboBoxAntworten4";
             this.comboBoxAntworten4.Size = new System.Drawing.Size(121, 21);
@@ -563,6 +567,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxFragen5.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxFragen5.FormattingEnabled = true;
+            this.comboBoxFragen5.Items.AddRange(new object[] { "Text", "Bild", "Auswahl", "Audio", "Text und Audio" });
             this.comboBoxFragen5.Location = new System.Drawing.Point(194, 11);
             this.comboBoxFragen5.Name = "comboBoxFragen5";
             this.comboBoxFragen5.Size = new System.Drawing.Size(121, 21);
@@ -573,6 +578,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxFragen6.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxFragen6.FormattingEnabled = true;
+            this.comboBoxFragen6.Items.AddRange(new object[] { "Text", "Bild", "Auswahl", "Audio", "Text und Audio" });
             this.comboBoxFragen6.Location = new System.Drawing.Point(194, 143);
             this.comboBoxFragen6.Name = "comboBoxFragen6";
             this.comboBoxFragen6.Size = new System.Drawing.Size(121, 21);
@@ -583,6 +589,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxFragen7.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxFragen7.FormattingEnabled = true;
+            this.comboBoxFragen7.Items.AddRange(new object[] { "Text", "Bild", "Auswahl", "Audio", "Text und Audio" });
             this.comboBoxFragen7.Location = new System.Drawing.Point(194, 275);
             this.comboBoxFragen7.Name = "comboBoxFragen7";
             this.comboBoxFragen7.Size = new System.Drawing.Size(121, 21);
@@ -593,6 +600,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxFragen8.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxFragen8.FormattingEnabled = true;
+            this.comboBoxFragen8.Items.AddRange(new object[] { "Text", "Bild", "Auswahl", "Audio", "Text und Audio" });
             this.comboBoxFragen8.Location = new System.Drawing.Point(194, 407);
             this.comboBoxFragen8.Name = "comboBoxFragen8";
             this.comboBoxFragen8.Size = new System.Drawing.Size(121, 21);
@@ -603,6 +611,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxFragen9.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxFragen9.FormattingEnabled = true;
+            this.comboBoxFragen9.Items.AddRange(new object[] { "Text", "Bild", "Auswahl", "Audio", "Text und Audio" });
             this.comboBoxFragen9.Location = new System.Drawing.Point(194, 539);
             this.comboBoxFragen9.Name = "comboBoxFragen9";
             this.comboBoxFragen9.Size = new System.Drawing.Size(121, 21);
@@ -785,6 +794,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxAntworten5.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxAntworten5.FormattingEnabled = true;
+            this.comboBoxAntworten5.Items.AddRange(new object[] { "Text", "Bild", "Audio" });
             this.comboBoxAntworten5.Location = new System.Drawing.Point(194, 11);
             this.comboBoxAntworten5.Name = "comboBoxAntworten5";
             this.comboBoxAntworten5.Size = new System.Drawing.Size(121, 21);
@@ -850,6 +860,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxAntworten6.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxAntworten6.FormattingEnabled = true;
+            this.comboBoxAntworten6.Items.AddRange(new object[] { "Text", "Bild", "Audio" });
             this.comboBoxAntworten6.Location = new System.Drawing.Point(194, 143);
             this.comboBoxAntworten6.Name = "comboBoxAntworten6";
             this.comboBoxAntworten6.Size = new System.Drawing.Size(121, 21);
@@ -860,6 +871,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxAntworten7.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxAntworten7.FormattingEnabled = true;
+            this.comboBoxAntworten7.Items.AddRange(new object[] { "Text", "Bild", "Audio" });
             this.comboBoxAntworten7.Location = new System.Drawing.Point(194, 275);
             this.comboBoxAntworten7.Name = "comboBoxAntworten7";
             this.comboBoxAntworten7.Size = new System.Drawing.Size(121, 21);
@@ -870,6 +882,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxAntworten8.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxAntworten8.FormattingEnabled = true;
+            this.comboBoxAntworten8.Items.AddRange(new object[] { "Text", "Bild", "Audio" });
             this.comboBoxAntworten8.Location = new System.Drawing.Point(194, 407);
             this.comboBoxAntworten8.Name = "comboBoxAntworten8";
             this.comboBoxAntworten8.Size = new System.Drawing.Size(121, 21);
@@ -880,6 +893,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxAntworten9.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxAntworten9.FormattingEnabled = true;
+            this.comboBoxAntworten9.Items.AddRange(new object[] { "Text", "Bild", "Audio" });
             this.comboBoxAntworten9.Location = new System.Drawing.Point(194, 539);
             this.comboBoxAntworten9.Name = "comboBoxAntworten9";
             this.comboBoxAntworten9.Size = new System.Drawing.Size(121, 21);

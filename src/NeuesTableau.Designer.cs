@@ -64,6 +64,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxFragen10.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxFragen10.FormattingEnabled = true;
+            this.comboBoxFragen10.Items.AddRange(new object[] { "Text", "Bild", "Auswahl", "Audio", "Text und Audio" });
             this.comboBoxFragen10.Location = new System.Drawing.Point(194, 11);
             this.comboBoxFragen10.Name = "comboBoxFragen10";
             this.comboBoxFragen10.Size = new System.Drawing.Size(121, 21);
@@ -74,6 +75,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxFragen11.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxFragen11.FormattingEnabled = true;
+            this.comboBoxFragen11.Items.AddRange(new object[] { "Text", "Bild", "Auswahl", "Audio", "Text und Audio" });
             this.comboBoxFragen11.Location = new System.Drawing.Point(194, 143);
             this.comboBoxFragen11.Name = "comboBoxFragen11";
             this.comboBoxFragen11.Size = new System.Drawing.Size(121, 21);
@@ -84,6 +86,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxFragen12.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxFragen12.FormattingEnabled = true;
+            this.comboBoxFragen12.Items.AddRange(new object[] { "Text", "Bild", "Auswahl", "Audio", "Text und Audio" });
             this.comboBoxFragen12.Location = new System.Drawing.Point(194, 275);
             this.comboBoxFragen12.Name = "comboBoxFragen12";
             this.comboBoxFragen12.Size = new System.Drawing.Size(121, 21);
@@ -94,6 +97,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxFragen13.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxFragen13.FormattingEnabled = true;
+            this.comboBoxFragen13.Items.AddRange(new object[] { "Text", "Bild", "Auswahl", "Audio", "Text und Audio" });
             this.comboBoxFragen13.Location = new System.Drawing.Point(194, 407);
             this.comboBoxFragen13.Name = "comboBoxFragen13";
             this.comboBoxFragen13.Size = new System.Drawing.Size(121, 21);
@@ -104,6 +108,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxFragen14.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxFragen14.FormattingEnabled = true;
+            this.comboBoxFragen14.Items.AddRange(new object[] { "Text", "Bild", "Auswahl", "Audio", "Text und Audio" });
             this.comboBoxFragen14.Location = new System.Drawing.Point(194, 539);
             this.comboBoxFragen14.Name = "comboBoxFragen14";
             this.comboBoxFragen14.Size = new System.Drawing.Size(121, 21);
@@ -286,6 +291,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxAntworten10.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxAntworten10.FormattingEnabled = true;
+            this.comboBoxAntworten10.Items.AddRange(new object[] { "Text", "Bild", "Audio" });
             this.comboBoxAntworten10.Location = new System.Drawing.Point(194, 11);
             this.comboBoxAntworten10.Name = "comboBoxAntworten10";
             this.comboBoxAntworten10.Size = new System.Drawing.Size(121, 21);
@@ -351,6 +357,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxAntworten11.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxAntworten11.FormattingEnabled = true;
+            this.comboBoxAntworten11.Items.AddRange(new object[] { "Text", "Bild", "Audio" });
             this.comboBoxAntworten11.Location = new System.Drawing.Point(194, 143);
             this.comboBoxAntworten11.Name = "comboBoxAntworten11";
             this.comboBoxAntworten11.Size = new System.Drawing.Size(121, 21);
@@ -361,6 +368,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxAntworten12.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxAntworten12.FormattingEnabled = true;
+            this.comboBoxAntworten12.Items.AddRange(new object[] { "Text", "Bild", "Audio" });
             this.comboBoxAntworten12.Location = new System.Drawing.Point(194, 275);
             this.comboBoxAntworten12.Name = "comboBoxAntworten12";
             this.comboBoxAntworten12.Size = new System.Drawing.Size(121, 21);
@@ -371,6 +379,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxAntworten13.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxAntworten13.FormattingEnabled = true;
+            this.comboBoxAntworten13.Items.AddRange(new object[] { "Text", "Bild", "Audio" });
             this.comboBoxAntworten13.Location = new System.Drawing.Point(194, 407);
             this.comboBoxAntworten13.Name = "comboBoxAntworten13";
             this.comboBoxAntworten13.Size = new System.Drawing.Size(121, 21);
@@ -381,6 +390,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxAntworten14.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxAntworten14.FormattingEnabled = true;
+            this.comboBoxAntworten14.Items.AddRange(new object[] { "Text", "Bild", "Audio" });
             this.comboBoxAntworten14.Location = new System.Drawing.Point(194, 539);
             this.comboBoxAntworten14.Name = "comboBoxAntworten14";
             this.comboBoxAntworten14.Size = new System.Drawing.Size(121, 21);
@@ -881,6 +891,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxFragen15.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxFragen15.FormattingEnabled = true;
+            this.comboBoxFragen15.Items.AddRange(new object[] { "Text", "Bild", "Auswahl", "Audio", "Text und Audio" });
             this.comboBoxFragen15.Location = new System.Drawing.Point(194, 11);
             this.comboBoxFragen15.Name = "comboBoxFragen15";
             this.comboBoxFragen15.Size = new System.Drawing.Size(121, 21);
@@ -891,6 +902,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxFragen16.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxFragen16.FormattingEnabled = true;
+            this.comboBoxFragen16.Items.AddRange(new object[] { "Text", "Bild", "Auswahl", "Audio", "Text und Audio" });
             this.comboBoxFragen16.Location = new System.Drawing.Point(194, 143);
             this.comboBoxFragen16.Name = "comboBoxFragen16";
             this.comboBoxFragen16.Size = new System.Drawing.Size(121, 21);
@@ -901,6 +913,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxFragen17.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxFragen17.FormattingEnabled = true;
+            this.comboBoxFragen17.Items.AddRange(new object[] { "Text", "Bild", "Auswahl", "Audio", "Text und Audio" });
             this.comboBoxFragen17.Location = new System.Drawing.Point(194, 275);
             this.comboBoxFragen17.Name = "comboBoxFragen17";
             this.comboBoxFragen17.Size = new System.Drawing.Size(121, 21);
@@ -911,6 +924,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxFragen18.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxFragen18.FormattingEnabled = true;
+            this.comboBoxFragen18.Items.AddRange(new object[] { "Text", "Bild", "Auswahl", "Audio", "Text und Audio" });
             this.comboBoxFragen18.Location = new System.Drawing.Point(194, 407);
             this.comboBoxFragen18.Name = "comboBoxFragen18";
             this.comboBoxFragen18.Size = new System.Drawing.Size(121, 21);
@@ -921,6 +935,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxFragen19.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxFragen19.FormattingEnabled = true;
+            this.comboBoxFragen19.Items.AddRange(new object[] { "Text", "Bild", "Auswahl", "Audio", "Text und Audio" });
             this.comboBoxFragen19.Location = new System.Drawing.Point(194, 539);
             this.comboBoxFragen19.Name = "comboBoxFragen19";
             this.comboBoxFragen19.Size = new System.Drawing.Size(121, 21);
@@ -1103,6 +1118,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxAntworten15.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxAntworten15.FormattingEnabled = true;
+            this.comboBoxAntworten15.Items.AddRange(new object[] { "Text", "Bild", "Audio" });
             this.comboBoxAntworten15.Location = new System.Drawing.Point(194, 11);
             this.comboBoxAntworten15.Name = "comboBoxAntworten15";
             this.comboBoxAntworten15.Size = new System.Drawing.Size(121, 21);
@@ -1168,6 +1184,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxAntworten16.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxAntworten16.FormattingEnabled = true;
+            this.comboBoxAntworten16.Items.AddRange(new object[] { "Text", "Bild", "Audio" });
             this.comboBoxAntworten16.Location = new System.Drawing.Point(194, 143);
             this.comboBoxAntworten16.Name = "comboBoxAntworten16";
             this.comboBoxAntworten16.Size = new System.Drawing.Size(121, 21);
@@ -1178,6 +1195,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxAntworten17.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxAntworten17.FormattingEnabled = true;
+            this.comboBoxAntworten17.Items.AddRange(new object[] { "Text", "Bild", "Audio" });
             this.comboBoxAntworten17.Location = new System.Drawing.Point(194, 275);
             this.comboBoxAntworten17.Name = "comboBoxAntworten17";
             this.comboBoxAntworten17.Size = new System.Drawing.Size(121, 21);
@@ -1188,6 +1206,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxAntworten18.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxAntworten18.FormattingEnabled = true;
+            this.comboBoxAntworten18.Items.AddRange(new object[] { "Text", "Bild", "Audio" });
             this.comboBoxAntworten18.Location = new System.Drawing.Point(194, 407);
             this.comboBoxAntworten18.Name = "comboBoxAntworten18";
             this.comboBoxAntworten18.Size = new System.Drawing.Size(121, 21);
@@ -1198,6 +1217,7 @@ namespace Der_Große_Preis
             // 
             this.comboBoxAntworten19.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.comboBoxAntworten19.FormattingEnabled = true;
+            this.comboBoxAntworten19.Items.AddRange(new object[] { "Text", "Bild", "Audio" });
             this.comboBoxAntworten19.Location = new System.Drawing.Point(194, 539);
             this.comboBoxAntworten19.Name = "comboBoxAntworten19";
             this.comboBoxAntworten19.Size = new System.Drawing.Size(121, 21);

@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
 using System.IO.Compression;
 using ZipFile = System.IO.Compression.ZipFile;
@@ -25,7 +28,7 @@ namespace Der_Große_Preis
 		/// This flag is the only boolean in the class. A bool field starts as false until something
 		/// sets it.
 		/// </summary>
-		private bool auswahlGewaehlt;
+		private bool bearbeiten;
 
 		/// <summary>
 		/// There is one tab per category, tabKat1 to tabKat5. Add or remove a category and each
@@ -476,5 +479,147 @@ namespace Der_Große_Preis
 		/// buttonAbbrechen.
 		/// </summary>
 		private Button buttonClose;
+
+		/// <summary>
+		/// Speichern writes to the remembered path; a new tableau has none yet and goes through
+		/// Speichern unter.
+		/// </summary>
+		private void btnSpeichern_Click(object sender, EventArgs e)
+		{
+			if (pfadZumSpeichernMerken == null)
+				this.speichernUnter();
+			else
+				this.tableauSpeichern(pfadZumSpeichernMerken);
+		}
+
+		private void SpeichernToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			this.btnSpeichern_Click(sender, e);
+		}
+
+		private void buttonSpeichernUnter_Click(object sender, EventArgs e)
+		{
+			this.speichernUnter();
+		}
+
+		private void speichernUnterToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			this.speichernUnter();
+		}
+
+		/// <summary>
+		/// Ein Tableau öffnen and Ein Tableau bearbeiten share one routine.
+		/// </summary>
+		private void oeffnenToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			this.oeffnen();
+		}
+
+		private void einBestehendesTableauBearbeitenToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			this.oeffnen();
+		}
+
+		private const string tableauFilter = "Tableau|*.zip";
+
+		private void speichernUnter()
+		{
+			if (this.pfadWaehlen(new SaveFileDialog(), tableauFilter))
+				this.tableauSpeichern(pfad);
+		}
+
+		private void oeffnen()
+		{
+			if (this.pfadWaehlen(new OpenFileDialog(), tableauFilter))
+				this.tableauLaden(pfad);
+		}
+
+		/// <summary>
+		/// Writes the tableau into one zip file. Its tableau.txt holds one value a line: the five
+		/// category names, then for each of the 25 cells the question type, question text, question
+		/// file, each option with whether it is marked, the answer type and the answer text or
+		/// file. The picture and audio files go into the zip as frageN and antwortN.
+		/// </summary>
+		internal void tableauSpeichern(string datei)
+		{
+			List<string> zeilen = new List<string>();
+			using (ZipArchive zip = new ZipArchive(File.Create(datei), ZipArchiveMode.Create))
+			{
+				for (int kategorie = 1; kategorie <= 5; kategorie++)
+					zeilen.Add(this.feld("tbKategorie" + kategorie).Text);
+				for (int i = 0; i < 25; i++)
+				{
+					ComboBox frage = (ComboBox)this.feld("comboBoxFragen" + i);
+					ComboBox antwort = (ComboBox)this.feld("comboBoxAntworten" + i);
+					zeilen.Add(frage.SelectedIndex.ToString());
+					zeilen.Add(this.feld("textBoxAufgabe" + i).Text);
+					zeilen.Add(this.dateiEinpacken(zip, frage, this.feld("textBoxAuswahl" + i), "frage" + i));
+					for (int option = 1; option <= 3; option++)
+					{
+						zeilen.Add(this.feld("textBox" + (i / 5 + 1) + (i % 5 + 1) + option).Text);
+						zeilen.Add(((RadioButton)this.feld("radioButton" + (i / 5 + 1) + (i % 5 + 1) + option)).Checked.ToString());
+					}
+					zeilen.Add(antwort.SelectedIndex.ToString());
+					zeilen.Add(this.dateiEinpacken(zip, antwort, this.feld("textBoxAntwort" + i), "antwort" + i));
+				}
+				using (StreamWriter text = new StreamWriter(zip.CreateEntry("tableau.txt").Open()))
+					foreach (string zeile in zeilen)
+						text.WriteLine(zeile);
+			}
+			pfadZumSpeichernMerken = datei;
+		}
+
+		/// <summary>
+		/// Unpacks the zip into a new folder (pfadMerken) and fills every box back while bearbeiten
+		/// is false, so that no file selection opens; the file paths point at the unpacked copies.
+		/// Speichern then writes back to the same zip.
+		/// </summary>
+		internal void tableauLaden(string datei)
+		{
+			pfadMerken = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+			ZipFile.ExtractToDirectory(datei, pfadMerken);
+			Queue<string> zeilen = new Queue<string>(File.ReadAllLines(Path.Combine(pfadMerken, "tableau.txt")));
+			bearbeiten = false;
+			for (int kategorie = 1; kategorie <= 5; kategorie++)
+				this.feld("tbKategorie" + kategorie).Text = zeilen.Dequeue();
+			for (int i = 0; i < 25; i++)
+			{
+				ComboBox frage = (ComboBox)this.feld("comboBoxFragen" + i);
+				ComboBox antwort = (ComboBox)this.feld("comboBoxAntworten" + i);
+				frage.SelectedIndex = int.Parse(zeilen.Dequeue());
+				this.feld("textBoxAufgabe" + i).Text = zeilen.Dequeue();
+				this.dateiAuspacken(frage, this.feld("textBoxAuswahl" + i), zeilen.Dequeue());
+				for (int option = 1; option <= 3; option++)
+				{
+					this.feld("textBox" + (i / 5 + 1) + (i % 5 + 1) + option).Text = zeilen.Dequeue();
+					((RadioButton)this.feld("radioButton" + (i / 5 + 1) + (i % 5 + 1) + option)).Checked = bool.Parse(zeilen.Dequeue());
+				}
+				antwort.SelectedIndex = int.Parse(zeilen.Dequeue());
+				this.dateiAuspacken(antwort, this.feld("textBoxAntwort" + i), zeilen.Dequeue());
+			}
+			bearbeiten = true;
+			pfadZumSpeichernMerken = datei;
+		}
+
+		/// <summary>
+		/// Every type but Text and Auswahl keeps a picture or audio file in its box.
+		/// </summary>
+		private static bool mitDatei(ComboBox typ)
+		{
+			return typ.SelectedIndex > 0 && typ.Text != "Auswahl";
+		}
+
+		private string dateiEinpacken(ZipArchive zip, ComboBox typ, Control box, string name)
+		{
+			if (!mitDatei(typ) || box.Text == "")
+				return box.Text;
+			zip.CreateEntryFromFile(box.Text, name + Path.GetExtension(box.Text));
+			return name + Path.GetExtension(box.Text);
+		}
+
+		private void dateiAuspacken(ComboBox typ, Control box, string wert)
+		{
+			box.Text = mitDatei(typ) && wert != "" ? Path.Combine(pfadMerken, wert) : wert;
+		}
 	}
 }

@@ -777,6 +777,7 @@ namespace Der_Große_Preis
 			this.label5.Text = "Frage 5";
 			this.comboBoxFragen0.Anchor = AnchorStyles.Left;
 			this.comboBoxFragen0.FormattingEnabled = true;
+			this.comboBoxFragen0.Items.AddRange(new object[] { "Text", "Bild", "Auswahl", "Audio", "Text und Audio" });
 			this.comboBoxFragen0.Location = new Point(194, 11);
 			this.comboBoxFragen0.Name = "comboBoxFragen0";
 			this.comboBoxFragen0.Size = new Size(121, 21);
@@ -784,6 +785,7 @@ namespace Der_Große_Preis
 			this.comboBoxFragen0.SelectedIndexChanged += new EventHandler(this.comboBoxFragen0_SelectedIndexChanged);
 			this.comboBoxFragen1.Anchor = AnchorStyles.Left;
 			this.comboBoxFragen1.FormattingEnabled = true;
+			this.comboBoxFragen1.Items.AddRange(new object[] { "Text", "Bild", "Auswahl", "Audio", "Text und Audio" });
 			this.comboBoxFragen1.Location = new Point(194, 143);
 			this.comboBoxFragen1.Name = "comboBoxFragen1";
 			this.comboBoxFragen1.Size = new Size(121, 21);
@@ -791,6 +793,7 @@ namespace Der_Große_Preis
 			this.comboBoxFragen1.SelectedIndexChanged += new EventHandler(this.comboBoxFragen1_SelectedIndexChanged);
 			this.comboBoxFragen2.Anchor = AnchorStyles.Left;
 			this.comboBoxFragen2.FormattingEnabled = true;
+			this.comboBoxFragen2.Items.AddRange(new object[] { "Text", "Bild", "Auswahl", "Audio", "Text und Audio" });
 			this.comboBoxFragen2.Location = new Point(194, 275);
 			this.comboBoxFragen2.Name = "comboBoxFragen2";
 			this.comboBoxFragen2.Size = new Size(121, 21);
@@ -798,6 +801,7 @@ namespace Der_Große_Preis
 			this.comboBoxFragen2.SelectedIndexChanged += new EventHandler(this.comboBoxFragen2_SelectedIndexChanged);
 			this.comboBoxFragen3.Anchor = AnchorStyles.Left;
 			this.comboBoxFragen3.FormattingEnabled = true;
+			this.comboBoxFragen3.Items.AddRange(new object[] { "Text", "Bild", "Auswahl", "Audio", "Text und Audio" });
 			this.comboBoxFragen3.Location = new Point(194, 407);
 			this.comboBoxFragen3.Name = "comboBoxFragen3";
 			this.comboBoxFragen3.Size = new Size(121, 21);
@@ -805,6 +809,7 @@ namespace Der_Große_Preis
 			this.comboBoxFragen3.SelectedIndexChanged += new EventHandler(this.comboBoxFragen3_SelectedIndexChanged);
 			this.comboBoxFragen4.Anchor = AnchorStyles.Left;
 			this.comboBoxFragen4.FormattingEnabled = true;
+			this.comboBoxFragen4.Items.AddRange(new object[] { "Text", "Bild", "Auswahl", "Audio", "Text und Audio" });
 			this.comboBoxFragen4.Location = new Point(194, 539);
 			this.comboBoxFragen4.Name = "comboBoxFragen4";
 			this.comboBoxFragen4.Size = new Size(121, 21);
@@ -945,6 +950,7 @@ namespace Der_Große_Preis
 			this.textBoxAntwort0.TabIndex = 15;
 			this.comboBoxAntworten0.Anchor = AnchorStyles.Left;
 			this.comboBoxAntworten0.FormattingEnabled = true;
+			this.comboBoxAntworten0.Items.AddRange(new object[] { "Text", "Bild", "Audio" });
 			this.comboBoxAntworten0.Location = new Point(194, 11);
 			this.comboBoxAntworten0.Name = "comboBoxAntworten0";
 			this.comboBoxAntworten0.Size = new Size(121, 21);
