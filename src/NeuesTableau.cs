@@ -540,7 +540,7 @@ namespace Der_Große_Preis
 		/// file, each option with whether it is marked, the answer type and the answer text or
 		/// file. The picture and audio files go into the zip as frageN and antwortN.
 		/// </summary>
-		internal void tableauSpeichern(string datei)
+		private void tableauSpeichern(string datei)
 		{
 			List<string> zeilen = new List<string>();
 			using (ZipArchive zip = new ZipArchive(File.Create(datei), ZipArchiveMode.Create))
@@ -574,7 +574,7 @@ namespace Der_Große_Preis
 		/// is false, so that no file selection opens; the file paths point at the unpacked copies.
 		/// Speichern then writes back to the same zip.
 		/// </summary>
-		internal void tableauLaden(string datei)
+		private void tableauLaden(string datei)
 		{
 			pfadMerken = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 			ZipFile.ExtractToDirectory(datei, pfadMerken);
