@@ -379,26 +379,28 @@ namespace Der_Große_Preis
 
         private void pfadAnzeigen(int nummer)
         {
-            if (this.pfadWaehlen(new OpenFileDialog(), bildFilter))
-                this.feld("textBoxAuswahl" + nummer).Text = pfad;
+            this.dateiAnzeigen("textBoxAuswahl" + nummer, bildFilter);
         }
 
         private void pfadAnzeigenAudio(int nummer)
         {
-            if (this.pfadWaehlen(new OpenFileDialog(), audioFilter))
-                this.feld("textBoxAuswahl" + nummer).Text = pfad;
+            this.dateiAnzeigen("textBoxAuswahl" + nummer, audioFilter);
         }
 
         private void pfadAnzeigen2(int nummer)
         {
-            if (this.pfadWaehlen(new OpenFileDialog(), bildFilter))
-                this.feld("textBoxAntwort" + nummer).Text = pfad;
+            this.dateiAnzeigen("textBoxAntwort" + nummer, bildFilter);
         }
 
         private void pfadAnzeigenAudio2(int nummer)
         {
-            if (this.pfadWaehlen(new OpenFileDialog(), audioFilter))
-                this.feld("textBoxAntwort" + nummer).Text = pfad;
+            this.dateiAnzeigen("textBoxAntwort" + nummer, audioFilter);
+        }
+
+        private void dateiAnzeigen(string box, string filter)
+        {
+            if (this.pfadWaehlen(new OpenFileDialog(), filter))
+                this.feld(box).Text = pfad;
         }
 
         /// <summary>
