@@ -535,10 +535,11 @@ namespace Der_Große_Preis
 		}
 
 		/// <summary>
-		/// Writes the tableau into one zip file. Its tableau.txt holds one value a line: the five
-		/// category names, then for each of the 25 cells the question type, question text, question
-		/// file, each option with whether it is marked, the answer type and the answer text or
-		/// file. The picture and audio files go into the zip as frageN and antwortN.
+		/// Writes the tableau into one zip file. Its tableau.txt holds one value a line (a line
+		/// break in a value becomes a space): the five category names, then for each of the 25
+		/// cells the question type, question text, question file, each option with whether it is
+		/// marked, the answer type and the answer text or file. The picture and audio files go into
+		/// the zip as frageN and antwortN; a box that names no existing file keeps its text.
 		/// </summary>
 		private void tableauSpeichern(string datei)
 		{
@@ -564,7 +565,7 @@ namespace Der_Große_Preis
 				}
 				using (StreamWriter text = new StreamWriter(zip.CreateEntry("tableau.txt").Open()))
 					foreach (string zeile in zeilen)
-						text.WriteLine(zeile);
+						text.WriteLine(zeile.Replace("\r\n", " ").Replace('\r', ' ').Replace('\n', ' '));
 			}
 			pfadZumSpeichernMerken = datei;
 		}
@@ -611,7 +612,7 @@ namespace Der_Große_Preis
 
 		private string dateiEinpacken(ZipArchive zip, ComboBox typ, Control box, string name)
 		{
-			if (!mitDatei(typ) || box.Text == "")
+			if (!mitDatei(typ) || !File.Exists(box.Text))
 				return box.Text;
 			zip.CreateEntryFromFile(box.Text, name + Path.GetExtension(box.Text));
 			return name + Path.GetExtension(box.Text);
@@ -619,7 +620,7 @@ namespace Der_Große_Preis
 
 		private void dateiAuspacken(ComboBox typ, Control box, string wert)
 		{
-			box.Text = mitDatei(typ) && wert != "" ? Path.Combine(pfadMerken, wert) : wert;
+			box.Text = mitDatei(typ) && File.Exists(pfadMerken + Path.DirectorySeparatorChar + wert) ? Path.Combine(pfadMerken, wert) : wert;
 		}
 	}
 }

@@ -149,7 +149,7 @@ namespace Der_Große_Preis.Tests
         public void GespeichertesTableauKommtBeimOeffnenGanzZurueck()
         {
             string zip = Path.Combine(ordner, "Tableau.zip");
-            using (Auswahl auswahl = new Auswahl(Datei("karte.png", "Karte"), Datei("flagge.png", "Flagge"),
+            using (Auswahl auswahl = new Auswahl(null, Datei("karte.png", "Karte"), Datei("flagge.png", "Flagge"),
                 Datei("ruf.wav", "Ruf"), Datei("tier.mp3", "Tier"), Datei("lied.mp3", "Lied"), zip))
             {
                 Feld<TextBox>("tbKategorie1").Text = "Erdkunde";
@@ -158,6 +158,9 @@ namespace Der_Große_Preis.Tests
                 Feld<TextBox>("textBoxAufgabe0").Text = "Hauptstadt von Frankreich?";
                 Feld<ComboBox>("comboBoxAntworten0").SelectedIndex = 0;
                 Feld<TextBox>("textBoxAntwort0").Text = "Paris";
+                Feld<TextBox>("textBoxAufgabe1").Paste("Wer malte\r\ndie Mona Lisa?");
+                Feld<TextBox>("textBoxAntwort1").Text = "Leonardo";
+                Feld<ComboBox>("comboBoxAntworten1").SelectedIndex = 1;
                 Feld<ComboBox>("comboBoxFragen6").SelectedIndex = 1;
                 Feld<ComboBox>("comboBoxAntworten6").SelectedIndex = 1;
                 Feld<ComboBox>("comboBoxFragen12").SelectedIndex = 2;
@@ -171,7 +174,7 @@ namespace Der_Große_Preis.Tests
                 Feld<ComboBox>("comboBoxFragen24").SelectedIndex = 4;
                 Feld<TextBox>("textBoxAufgabe24").Text = "Wer singt das?";
                 Feld<Button>("btnSpeichern").PerformClick();
-                Assert.Equal(6, auswahl.Gezeigt.Count);
+                Assert.Equal(7, auswahl.Gezeigt.Count);
             }
 
             using (NeuesTableau zweites = Starten())
@@ -186,9 +189,11 @@ namespace Der_Große_Preis.Tests
                 Assert.Equal("Musik", Feld<TextBox>(zweites, "tbKategorie5").Text);
                 Assert.Equal("Hauptstadt von Frankreich?", Feld<TextBox>(zweites, "textBoxAufgabe0").Text);
                 Assert.Equal("Paris", Feld<TextBox>(zweites, "textBoxAntwort0").Text);
+                Assert.Equal("Wer malte die Mona Lisa?", Feld<TextBox>(zweites, "textBoxAufgabe1").Text);
+                Assert.Equal("Leonardo", Feld<TextBox>(zweites, "textBoxAntwort1").Text);
                 Assert.Equal(-1, Feld<ComboBox>(zweites, "comboBoxFragen1").SelectedIndex);
                 Assert.Equal(new[] { 0, 1, 2, 3, 4 }, new[] { 0, 6, 12, 18, 24 }.Select(i => Feld<ComboBox>(zweites, "comboBoxFragen" + i).SelectedIndex));
-                Assert.Equal(new[] { 0, 1, 2 }, new[] { 0, 6, 18 }.Select(i => Feld<ComboBox>(zweites, "comboBoxAntworten" + i).SelectedIndex));
+                Assert.Equal(new[] { 0, 1, 1, 2 }, new[] { 0, 1, 6, 18 }.Select(i => Feld<ComboBox>(zweites, "comboBoxAntworten" + i).SelectedIndex));
                 Assert.Equal("Der längste Fluss?", Feld<TextBox>(zweites, "textBoxAufgabe12").Text);
                 Assert.Equal(new[] { "Rhein", "Nil", "Donau" }, new[] { 1, 2, 3 }.Select(o => Feld<TextBox>(zweites, "textBox33" + o).Text));
                 Assert.Equal(new[] { false, true, false }, new[] { 1, 2, 3 }.Select(o => Feld<RadioButton>(zweites, "radioButton33" + o).Checked));
