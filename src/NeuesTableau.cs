@@ -614,13 +614,15 @@ namespace Der_Große_Preis
 		{
 			if (!mitDatei(typ) || !File.Exists(box.Text))
 				return box.Text;
-			zip.CreateEntryFromFile(box.Text, name + Path.GetExtension(box.Text));
-			return name + Path.GetExtension(box.Text);
+			string eintrag = name + Path.GetExtension(box.Text);
+			zip.CreateEntryFromFile(box.Text, eintrag);
+			return eintrag;
 		}
 
 		private void dateiAuspacken(ComboBox typ, Control box, string wert)
 		{
-			box.Text = mitDatei(typ) && File.Exists(pfadMerken + Path.DirectorySeparatorChar + wert) ? Path.Combine(pfadMerken, wert) : wert;
+			string kopie = pfadMerken + Path.DirectorySeparatorChar + wert;
+			box.Text = mitDatei(typ) && File.Exists(kopie) ? kopie : wert;
 		}
 	}
 }
