@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using System.IO.Compression;
-using ZipFile = System.IO.Compression.ZipFile;
 
 namespace Der_Große_Preis
 {
