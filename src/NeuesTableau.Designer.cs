@@ -394,7 +394,7 @@ namespace Der_Große_Preis
 			this.buttonSpeichernUnter = new Button();
 			this.buttonAbbrechen = new Button();
 			this.menuStrip1 = new MenuStrip();
-			this.tBearbeiten = new ToolStripMenuItem();
+			this.dateiToolStripMenuItem = new ToolStripMenuItem();
 			this.oeffnenToolStripMenuItem = new ToolStripMenuItem();
 			this.SpeichernToolStripMenuItem = new ToolStripMenuItem();
 			this.speichernUnterToolStripMenuItem = new ToolStripMenuItem();

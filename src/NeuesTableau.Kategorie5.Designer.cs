@@ -826,17 +826,17 @@ namespace Der_Große_Preis
             this.buttonAbbrechen.UseVisualStyleBackColor = true;
             this.buttonAbbrechen.Click += new System.EventHandler(this.buttonAbbrechen_Click);
 
-            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.tBearbeiten, this.bearbeitenToolStripMenuItem });
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.dateiToolStripMenuItem, this.bearbeitenToolStripMenuItem });
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1284, 24);
             this.menuStrip1.TabIndex = 6;
             this.menuStrip1.Text = "menuStrip1";
 
-            this.tBearbeiten.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.oeffnenToolStripMenuItem, this.SpeichernToolStripMenuItem, this.speichernUnterToolStripMenuItem });
-            this.tBearbeiten.Name = "tBearbeiten";
-            this.tBearbeiten.Size = new System.Drawing.Size(46, 20);
-            this.tBearbeiten.Text = "Datei";
+            this.dateiToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.oeffnenToolStripMenuItem, this.SpeichernToolStripMenuItem, this.speichernUnterToolStripMenuItem });
+            this.dateiToolStripMenuItem.Name = "dateiToolStripMenuItem";
+            this.dateiToolStripMenuItem.Size = new System.Drawing.Size(46, 20);
+            this.dateiToolStripMenuItem.Text = "Datei";
 
             this.oeffnenToolStripMenuItem.Name = "oeffnenToolStripMenuItem";
             this.oeffnenToolStripMenuItem.Size = new System.Drawing.Size(180, 22);

@@ -57,7 +57,7 @@ namespace Der_Große_Preis
 		private Button buttonSpeichernUnter;
 		private Button buttonAbbrechen;
 		private MenuStrip menuStrip1;
-		private ToolStripMenuItem tBearbeiten;
+		private ToolStripMenuItem dateiToolStripMenuItem;
 		private ToolStripMenuItem oeffnenToolStripMenuItem;
 		private ToolStripMenuItem SpeichernToolStripMenuItem;
 		private ToolStripMenuItem speichernUnterToolStripMenuItem;
