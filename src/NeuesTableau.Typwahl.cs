@@ -157,33 +157,33 @@ namespace Der_Große_Preis
         private void comboBoxAntworten0_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBoxAntworten0.SelectedIndex == 1 && bearbeiten == true)
-                this.pfadAnzeigen2(0);
+                this.pfadAnzeigenAntwort(0);
             else if (comboBoxAntworten0.SelectedIndex == 2 && bearbeiten == true)
-                this.pfadAnzeigenAudio2(0);
+                this.pfadAnzeigenAudioAntwort(0);
         }
 
         private void comboBoxAntworten1_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBoxAntworten1.SelectedIndex == 1 && bearbeiten == true)
-                this.pfadAnzeigen2(1);
+                this.pfadAnzeigenAntwort(1);
             else if (comboBoxAntworten1.SelectedIndex == 2 && bearbeiten == true)
-                this.pfadAnzeigenAudio2(1);
+                this.pfadAnzeigenAudioAntwort(1);
         }
 
         private void comboBoxAntworten2_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBoxAntworten2.SelectedIndex == 1 && bearbeiten == true)
-                this.pfadAnzeigen2(2);
+                this.pfadAnzeigenAntwort(2);
             else if (comboBoxAntworten2.SelectedIndex == 2 && bearbeiten == true)
-                this.pfadAnzeigenAudio2(2);
+                this.pfadAnzeigenAudioAntwort(2);
         }
 
         private void comboBoxAntworten3_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBoxAntworten3.SelectedIndex == 1 && bearbeiten == true)
-                this.pfadAnzeigen2(3);
+                this.pfadAnzeigenAntwort(3);
             else if (comboBoxAntworten3.SelectedIndex == 2 && bearbeiten == true)
-                this.pfadAnzeigenAudio2(3);
+                this.pfadAnzeigenAudioAntwort(3);
         }
 
         /// <summary>
@@ -198,9 +198,9 @@ namespace Der_Große_Preis
             // Boxes filled from code must be filled while bearbeiten is false. Index 0, any higher
             // index and -1 (nothing selected) do nothing here.
             if (comboBoxAntworten4.SelectedIndex == 1 && bearbeiten == true)
-                this.pfadAnzeigen2(4);
+                this.pfadAnzeigenAntwort(4);
             else if (comboBoxAntworten4.SelectedIndex == 2 && bearbeiten == true)
-                this.pfadAnzeigenAudio2(4);
+                this.pfadAnzeigenAudioAntwort(4);
         }
 
         /// <summary>
@@ -211,167 +211,168 @@ namespace Der_Große_Preis
         {
             // Both conditions require bearbeiten, so no file selection opens outside editing.
             if (comboBoxAntworten5.SelectedIndex == 1 && bearbeiten == true)
-                this.pfadAnzeigen2(5);
+                this.pfadAnzeigenAntwort(5);
             else if (comboBoxAntworten5.SelectedIndex == 2 && bearbeiten == true)
-                this.pfadAnzeigenAudio2(5);
+                this.pfadAnzeigenAudioAntwort(5);
         }
 
         private void comboBoxAntworten6_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBoxAntworten6.SelectedIndex == 1 && bearbeiten == true)
-                this.pfadAnzeigen2(6);
+                this.pfadAnzeigenAntwort(6);
             else if (comboBoxAntworten6.SelectedIndex == 2 && bearbeiten == true)
-                this.pfadAnzeigenAudio2(6);
+                this.pfadAnzeigenAudioAntwort(6);
         }
 
         private void comboBoxAntworten7_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBoxAntworten7.SelectedIndex == 1 && bearbeiten == true)
-                this.pfadAnzeigen2(7);
+                this.pfadAnzeigenAntwort(7);
             else if (comboBoxAntworten7.SelectedIndex == 2 && bearbeiten == true)
-                this.pfadAnzeigenAudio2(7);
+                this.pfadAnzeigenAudioAntwort(7);
         }
 
         private void comboBoxAntworten8_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBoxAntworten8.SelectedIndex == 1 && bearbeiten == true)
-                this.pfadAnzeigen2(8);
+                this.pfadAnzeigenAntwort(8);
             else if (comboBoxAntworten8.SelectedIndex == 2 && bearbeiten == true)
-                this.pfadAnzeigenAudio2(8);
+                this.pfadAnzeigenAudioAntwort(8);
         }
 
         private void comboBoxAntworten9_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBoxAntworten9.SelectedIndex == 1 && bearbeiten == true)
-                this.pfadAnzeigen2(9);
+                this.pfadAnzeigenAntwort(9);
             else if (comboBoxAntworten9.SelectedIndex == 2 && bearbeiten == true)
-                this.pfadAnzeigenAudio2(9);
+                this.pfadAnzeigenAudioAntwort(9);
         }
 
         private void comboBoxAntworten10_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBoxAntworten10.SelectedIndex == 1 && bearbeiten == true)
-                this.pfadAnzeigen2(10);
+                this.pfadAnzeigenAntwort(10);
             else if (comboBoxAntworten10.SelectedIndex == 2 && bearbeiten == true)
-                this.pfadAnzeigenAudio2(10);
+                this.pfadAnzeigenAudioAntwort(10);
         }
 
         private void comboBoxAntworten11_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBoxAntworten11.SelectedIndex == 1 && bearbeiten == true)
-                this.pfadAnzeigen2(11);
+                this.pfadAnzeigenAntwort(11);
             else if (comboBoxAntworten11.SelectedIndex == 2 && bearbeiten == true)
-                this.pfadAnzeigenAudio2(11);
+                this.pfadAnzeigenAudioAntwort(11);
         }
 
         private void comboBoxAntworten12_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBoxAntworten12.SelectedIndex == 1 && bearbeiten == true)
-                this.pfadAnzeigen2(12);
+                this.pfadAnzeigenAntwort(12);
             else if (comboBoxAntworten12.SelectedIndex == 2 && bearbeiten == true)
-                this.pfadAnzeigenAudio2(12);
+                this.pfadAnzeigenAudioAntwort(12);
         }
 
         private void comboBoxAntworten13_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBoxAntworten13.SelectedIndex == 1 && bearbeiten == true)
-                this.pfadAnzeigen2(13);
+                this.pfadAnzeigenAntwort(13);
             else if (comboBoxAntworten13.SelectedIndex == 2 && bearbeiten == true)
-                this.pfadAnzeigenAudio2(13);
+                this.pfadAnzeigenAudioAntwort(13);
         }
 
         private void comboBoxAntworten14_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBoxAntworten14.SelectedIndex == 1 && bearbeiten == true)
-                this.pfadAnzeigen2(14);
+                this.pfadAnzeigenAntwort(14);
             else if (comboBoxAntworten14.SelectedIndex == 2 && bearbeiten == true)
-                this.pfadAnzeigenAudio2(14);
+                this.pfadAnzeigenAudioAntwort(14);
         }
 
         private void comboBoxAntworten15_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBoxAntworten15.SelectedIndex == 1 && bearbeiten == true)
-                this.pfadAnzeigen2(15);
+                this.pfadAnzeigenAntwort(15);
             else if (comboBoxAntworten15.SelectedIndex == 2 && bearbeiten == true)
-                this.pfadAnzeigenAudio2(15);
+                this.pfadAnzeigenAudioAntwort(15);
         }
 
         private void comboBoxAntworten16_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBoxAntworten16.SelectedIndex == 1 && bearbeiten == true)
-                this.pfadAnzeigen2(16);
+                this.pfadAnzeigenAntwort(16);
             else if (comboBoxAntworten16.SelectedIndex == 2 && bearbeiten == true)
-                this.pfadAnzeigenAudio2(16);
+                this.pfadAnzeigenAudioAntwort(16);
         }
 
         private void comboBoxAntworten17_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBoxAntworten17.SelectedIndex == 1 && bearbeiten == true)
-                this.pfadAnzeigen2(17);
+                this.pfadAnzeigenAntwort(17);
             else if (comboBoxAntworten17.SelectedIndex == 2 && bearbeiten == true)
-                this.pfadAnzeigenAudio2(17);
+                this.pfadAnzeigenAudioAntwort(17);
         }
 
         private void comboBoxAntworten18_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBoxAntworten18.SelectedIndex == 1 && bearbeiten == true)
-                this.pfadAnzeigen2(18);
+                this.pfadAnzeigenAntwort(18);
             else if (comboBoxAntworten18.SelectedIndex == 2 && bearbeiten == true)
-                this.pfadAnzeigenAudio2(18);
+                this.pfadAnzeigenAudioAntwort(18);
         }
 
         private void comboBoxAntworten19_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBoxAntworten19.SelectedIndex == 1 && bearbeiten == true)
-                this.pfadAnzeigen2(19);
+                this.pfadAnzeigenAntwort(19);
             else if (comboBoxAntworten19.SelectedIndex == 2 && bearbeiten == true)
-                this.pfadAnzeigenAudio2(19);
+                this.pfadAnzeigenAudioAntwort(19);
         }
 
         private void comboBoxAntworten20_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBoxAntworten20.SelectedIndex == 1 && bearbeiten == true)
-                this.pfadAnzeigen2(20);
+                this.pfadAnzeigenAntwort(20);
             else if (comboBoxAntworten20.SelectedIndex == 2 && bearbeiten == true)
-                this.pfadAnzeigenAudio2(20);
+                this.pfadAnzeigenAudioAntwort(20);
         }
 
         private void comboBoxAntworten21_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBoxAntworten21.SelectedIndex == 1 && bearbeiten == true)
-                this.pfadAnzeigen2(21);
+                this.pfadAnzeigenAntwort(21);
             else if (comboBoxAntworten21.SelectedIndex == 2 && bearbeiten == true)
-                this.pfadAnzeigenAudio2(21);
+                this.pfadAnzeigenAudioAntwort(21);
         }
 
         private void comboBoxAntworten22_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBoxAntworten22.SelectedIndex == 1 && bearbeiten == true)
-                this.pfadAnzeigen2(22);
+                this.pfadAnzeigenAntwort(22);
             else if (comboBoxAntworten22.SelectedIndex == 2 && bearbeiten == true)
-                this.pfadAnzeigenAudio2(22);
+                this.pfadAnzeigenAudioAntwort(22);
         }
 
         private void comboBoxAntworten23_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBoxAntworten23.SelectedIndex == 1 && bearbeiten == true)
-                this.pfadAnzeigen2(23);
+                this.pfadAnzeigenAntwort(23);
             else if (comboBoxAntworten23.SelectedIndex == 2 && bearbeiten == true)
-                this.pfadAnzeigenAudio2(23);
+                this.pfadAnzeigenAudioAntwort(23);
         }
 
         private void comboBoxAntworten24_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBoxAntworten24.SelectedIndex == 1 && bearbeiten == true)
-                this.pfadAnzeigen2(24);
+                this.pfadAnzeigenAntwort(24);
             else if (comboBoxAntworten24.SelectedIndex == 2 && bearbeiten == true)
-                this.pfadAnzeigenAudio2(24);
+                this.pfadAnzeigenAudioAntwort(24);
         }
 
         /// <summary>
         /// File selections for the questions (pfadAnzeigen, pfadAnzeigenAudio) put the chosen path
-        /// into textBoxAuswahlN, those for the answers (pfadAnzeigen2, pfadAnzeigenAudio2) into
-        /// textBoxAntwortN. Cancelling the selection leaves the box as it was.
+        /// into textBoxAuswahlN, those for the answers (pfadAnzeigenAntwort,
+        /// pfadAnzeigenAudioAntwort) into textBoxAntwortN. Cancelling the selection leaves the box
+        /// as it was.
         /// </summary>
         private const string bildFilter = "Bilder|*.bmp;*.gif;*.jpg;*.jpeg;*.png|Alle Dateien|*.*";
         private const string audioFilter = "Audio|*.mp3;*.wav;*.wma;*.ogg|Alle Dateien|*.*";
@@ -386,12 +387,12 @@ namespace Der_Große_Preis
             this.dateiAnzeigen("textBoxAuswahl" + nummer, audioFilter);
         }
 
-        private void pfadAnzeigen2(int nummer)
+        private void pfadAnzeigenAntwort(int nummer)
         {
             this.dateiAnzeigen("textBoxAntwort" + nummer, bildFilter);
         }
 
-        private void pfadAnzeigenAudio2(int nummer)
+        private void pfadAnzeigenAudioAntwort(int nummer)
         {
             this.dateiAnzeigen("textBoxAntwort" + nummer, audioFilter);
         }
